@@ -4,6 +4,8 @@ using UnityEngine;
 
 public partial class GuiScript : MonoBehaviour
 {
+	public GameObject theCube;
+
 	// Update is called once per frame
 	public void Update ()
 	{
@@ -38,9 +40,8 @@ public partial class GuiScript : MonoBehaviour
    		   {
 		       theCube.renderer.enabled = true;
 		       Vector3 scaleDown = theCube.transform.localScale;
-		       // Nothing limits this, so from an x of 1 a click gives 0 and the cube flattens;
-		       // further clicks make x negative and mirror it.
-		       scaleDown.x = scaleDown.x - 1;
+		       // x stops at 1, so the cube never flattens or mirrors.
+		       if (scaleDown.x > 1) scaleDown.x = scaleDown.x - 1;
 		       theCube.transform.localScale = scaleDown;
     		   }
 	}
